@@ -7,7 +7,7 @@ namespace Actualizador.Tests
 	{
 		const string Closing = "\nYour MelrotorSign is going to be closed and updated.\n\nDo you want to continue?";
 
-		public static TheoryData<GettextResourceSet, string, string> Catalogs = new TheoryData<GettextResourceSet, string, string>
+		public static TheoryData<GettextResourceSet, string, string> Catalogs => new TheoryData<GettextResourceSet, string, string>
 		{
 			{ new Actualizador_ca(), "Cancel · lar", "\nMelrotorSign va a tancar per ser actualitzat.\n\nVoleu continuar?" },
 			{ new Actualizador_de(), "Annullieren", "\nIhre MelrotorSign wird geschlossen und aktualisiert werden.\n\nMöchten Sie den Vorgang fortsetzen?" },

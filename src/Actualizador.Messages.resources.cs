@@ -27,16 +27,16 @@ namespace Actualizador {
                         // The leading and inner "\n" are part of the key; a caller whose text
                         // differs in line breaks gets no translation.
                         resources.Add("\nYour MelrotorSign is going to be closed and updated.\n\nDo you want to continue?", "\nSeu MelrotorSign vai ser fechado e atualizado.\n\nVocê quer continuar?");
-                        resources.Add("An error happened during install process. Try again later.", "Um erro aconteceu o lançamento de processo de instalação. Tente novamente mais tarde.");
-                        resources.Add("An error happened during the copy of install file. Try again later", "Um erro aconteceu o lançamento de processo de instalação. Tente novamente mais tarde.");
-                        resources.Add("An error happened during update process. Can\'t complete the update process Try again later.", "Um erro aconteceu o lançamento de processo de instalação. Tente novamente mais tarde.");
-                        resources.Add("An error happened during update process. Try again later", "Um erro aconteceu o lançamento de processo de instalação. Tente novamente mais tarde.");
-                        resources.Add("An error happened during update process. Try again later.", "Um erro aconteceu o lançamento de processo de instalação. Tente novamente mais tarde.");
+                        resources.Add("An error happened during install process. Try again later.", "Um erro aconteceu durante o processo de instalação. Tente novamente mais tarde.");
+                        resources.Add("An error happened during the copy of install file. Try again later", "Um erro aconteceu durante a cópia do arquivo de instalação. Tente novamente mais tarde");
+                        resources.Add("An error happened during update process. Can\'t complete the update process Try again later.", "Um erro aconteceu durante o processo de atualização. Não pode concluir o processo de atualização. Tente novamente mais tarde.");
+                        resources.Add("An error happened during update process. Try again later", "Um erro aconteceu durante o processo de atualização. Tente novamente mais tarde");
+                        resources.Add("An error happened during update process. Try again later.", "Um erro aconteceu durante o processo de atualização. Tente novamente mais tarde.");
                         resources.Add("An error happened launching install process. Try again later.", "Um erro aconteceu o lançamento de processo de instalação. Tente novamente mais tarde.");
                         resources.Add("Cancel", "Cancelar");
                         resources.Add("Close MelrotorSign and try again.", "Fechar MelrotorSign e tente novamente.");
                         resources.Add("Completed Download. Checking downloaded files", "Concluído Download. Verificando os arquivos baixados");
-                        resources.Add("Downloaded files correctly checked", "Baixando arquivos necessários ...");
+                        resources.Add("Downloaded files correctly checked", "Arquivos baixados corretamente verificados");
                         resources.Add("Downloading required files...", "Baixando arquivos necessários ...");
                         resources.Add("Install process failed. Try again later.", "Instale processo falhou. Tente novamente mais tarde.");
                         resources.Add("Installer has detected that MelrotorSign is running.", "O instalador detectou que MelrotorSign está em execução.");

@@ -14,10 +14,9 @@ namespace Actualizador
 					if (!TableInitialized) {
 						// The base class may leave the table null; create it before adding
 						// entries.
-						if ((base.Table == null)) {
-							base.Table = new System.Collections.Hashtable();
+						if (Table == null) {
+							Table = new System.Collections.Hashtable();
 						}
-						System.Collections.Hashtable Table = base.Table;
 						// Keys are the English message ids and must match the caller's text
 						// exactly, including newlines and punctuation. Hashtable.Add throws on a
 						// duplicate key, so each id may appear only once.

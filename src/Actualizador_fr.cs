@@ -15,10 +15,9 @@ namespace Actualizador
 			if ((TableInitialized == false))
 			{
 				System.Collections.Hashtable _table;
-				global::Actualizador.Actualizador_fr _rsc_set;
 				// Double-checked initialization: the flag is tested once without the lock for
 				// speed and again inside it, so concurrent readers fill the table only once.
-				System.Threading.Monitor.Enter(_rsc_set = this);
+				System.Threading.Monitor.Enter(this);
 				try
 				{
 					// Re-check under the lock, since another thread may have filled the table
@@ -63,7 +62,7 @@ namespace Actualizador
 				}
 				finally
 				{
-					System.Threading.Monitor.Exit(_rsc_set);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}

@@ -70,7 +70,7 @@ namespace Actualizador
 		/// <summary>
 		/// No message here has plural forms, so an empty table is returned on every call.
 		/// </summary>
-		public static new System.Collections.Hashtable GetMsgidPluralTable()
+		public static System.Collections.Hashtable GetMsgidPluralTable()
 		{
 			System.Collections.Hashtable _hash = new System.Collections.Hashtable();
 			return _hash;

@@ -36,7 +36,7 @@ namespace Actualizador
 						// to its right translated placing in tableRef.
 						tableRef.Add("\nYour MelrotorSign is going to be closed and updated.\n\nDo you want to continue?", "\nMelrotorSign zal worden gesloten en bijgewerkt.\n\nWilt u doorgaan?");
 						// Keys must match the English source text exactly, including trailing
-						// periods and line breaks. Lines 37 and 38 differ only by the final
+						// periods and line breaks. The two update-process keys differ only by the final
 						// period, so both are kept.
 						tableRef.Add("An error happened during install process. Try again later.", "Er is een fout opgetreden tijdens het installatieproces. Probeer het later opnieuw.");
 						tableRef.Add("An error happened during the copy of install file. Try again later", "Er is een fout opgetreden tijdens het kopiëren van het installatiebestand. Probeer het later opnieuw");
@@ -44,7 +44,7 @@ namespace Actualizador
 						tableRef.Add("An error happened during update process. Try again later", "Er is een fout opgetreden tijdens het updateproces. Probeer het later opnieuw");
 						tableRef.Add("An error happened during update process. Try again later.", "Er is een fout opgetreden tijdens het updateproces. Probeer het later opnieuw.");
 						// A different English key can map to a Dutch text that is already used;
-						// here it is the same text as line 34.
+						// here it is the same text as the install-process error.
 						tableRef.Add("An error happened launching install process. Try again later.", "Er is een fout opgetreden tijdens het installatieproces. Probeer het later opnieuw.");
 						tableRef.Add("Cancel", "Annuleren");
 						tableRef.Add("Close MelrotorSign and try again.", "Sluit MelrotorSign en probeer het opnieuw.");
